@@ -1,6 +1,11 @@
 using UnityEngine;
 
 public partial class Goo : MonoBehaviour {
+	int a, Go;
+	public bool GoGo, Pfinish;
+	public GameObject GoG;
+	public GUIText GoT;
+	public AudioClip GoA;
 
 	void Start () {
 		a = 0;
