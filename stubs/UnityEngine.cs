@@ -2,10 +2,10 @@
 namespace UnityEngine {
 	public class GameObject {
 		public bool activeSelf;
-		public GameObject gameObject { get { return this; } }
+		public GameObject gameObject => this;
 		public void SetActive (bool value) { activeSelf = value; }
 	}
-	public class MonoBehaviour { public AudioSource audio = new AudioSource(); }
+	public class MonoBehaviour { public AudioSource audio = new(); }
 	public class GUIText { public string text; }
 	public class AudioClip { }
 	public class AudioSource { public void PlayOneShot (AudioClip clip) { Console.WriteLine("PlayOneShot"); } }
