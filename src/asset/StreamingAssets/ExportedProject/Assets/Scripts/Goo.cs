@@ -1,14 +1,14 @@
 using UnityEngine;
 
 public partial class Goo : MonoBehaviour {
-	int a, Go;
+	int played, Go;
 	public bool GoGo, Pfinish;
 	public GameObject GoG;
 	public GUIText GoT;
 	public AudioClip GoA;
 
 	void Start () {
-		a = 0;
+		played = 0;
 		Go = 0;
 		GoGo = false;
 		Pfinish = false;
@@ -23,9 +23,9 @@ public partial class Goo : MonoBehaviour {
 			else if(Go < 80){
 				GoG.gameObject.SetActive(true); //信号
 				GoT.text = "1";
-				if(a == 0){
+				if(played == 0){
 					audio.PlayOneShot(GoA); //スタート音
-					a = 1;
+					played = 1;
 				}
 			}
 			else if(Go < 110){
